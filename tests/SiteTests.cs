@@ -54,17 +54,17 @@ namespace myPortfolio.Tests
         [Fact]
         public void PortfolioPagesShowTheirHeadingInsideTheMasterForm()
         {
-            foreach (var (page, heading) in new[] { ("WebForm1", "WebForm1"), ("WebForm2", "WebForm2"),
+            foreach (var (name, heading) in new[] { ("WebForm1", "WebForm1"), ("WebForm2", "WebForm2"),
                 ("myGallery", "My Gallery"), ("myCV", "My CV"), ("myProjects", "My Projects") })
-                Assert.Matches("(?s)<form[^>]*>.*<h1>" + heading + "</h1>.*</form>", Get(page + ".aspx"));
+                Assert.Matches("(?s)<form[^>]*>.*<h1>" + heading + "</h1>.*</form>", Get(name + ".aspx"));
         }
 
         [Fact]
         public void NotesPagesShowTheirHeadingInsideForm1()
         {
-            foreach (var (page, heading) in new[] { ("overview", "Overview"), ("Basics", "Basics"), ("Console", "Console"),
+            foreach (var (name, heading) in new[] { ("overview", "Overview"), ("Basics", "Basics"), ("Console", "Console"),
                 ("winforms", "Windows Forms"), ("webapplications", "Web Applications"), ("oldquestion", "Old Questions") })
-                Assert.Matches("(?s)<form[^>]*id=\"\\w*form1\">.*<h1>" + heading + "</h1>.*</form>", Get("dotnetlab/" + page + ".aspx"));
+                Assert.Matches("(?s)<form[^>]*id=\"\\w*form1\">.*<h1>" + heading + "</h1>.*</form>", Get("dotnetlab/" + name + ".aspx"));
         }
 
         /// <summary>
