@@ -42,14 +42,14 @@ namespace MyPortfolio.Presentation_Layer.Forms
 
         protected void btn_Click(object sender, EventArgs e)
         {
-            var button = (System.Web.UI.WebControls.Button)sender;
+            var button = (Button)sender;
             // The caption itself becomes part of the expression.
             display.Text += button.Text;
         }
 
         protected void btnOperation_Click(object sender, EventArgs e)
         {
-            var button = (System.Web.UI.WebControls.Button)sender;
+            var button = (Button)sender;
             string operation = button.Text;
 
             // Only a display holding one plain number changes; "2+3" or "Error" leaves it
